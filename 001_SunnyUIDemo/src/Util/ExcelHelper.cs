@@ -1,0 +1,13 @@
+namespace Sunny.UI.Demo.Util
+{
+    /// <summary>
+    /// Has no members beyond an empty constructor.
+    /// </summary>
+    class ExcelHelper
+    {
+        public ExcelHelper()
+        {
+
+        }
+    }
+}
