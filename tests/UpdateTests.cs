@@ -11,6 +11,7 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -107,8 +108,12 @@ namespace SunnyUIDemo.Tests
             {
                 process.StandardInput.WriteLine(answer);
                 process.StandardInput.Close();
-                output = process.StandardOutput.ReadToEnd();
-                Assert.True(process.WaitForExit(60000));
+                Task<string> read = process.StandardOutput.ReadToEndAsync();
+                bool exited = process.WaitForExit(60000);
+                if (!exited)
+                    process.Kill();
+                Assert.True(exited, "The program did not end");
+                output = read.Wait(10000) ? read.Result : "";
                 return process.ExitCode;
             }
         }

@@ -147,13 +147,11 @@ namespace Sunny.UI
 
     public class UILineSeries
     {
-        internal readonly string Name;
         internal readonly Color Color;
         internal readonly List<KeyValuePair<DateTime, double>> Points = new List<KeyValuePair<DateTime, double>>();
 
         public UILineSeries(string name, Color color)
         {
-            Name = name;
             Color = color;
         }
 
