@@ -81,7 +81,8 @@ namespace SunnyUIDemo.Tests
         {
             NewDatabase(true);
             FHisData form = Open("BAT01", new DateTime(2026, 3, 1), new DateTime(2026, 3, 2));
-            Assert.Equal(new[] { "BAT01", "INV01" }, Ui.Run(() => Ui.Find<UIComboBox>(form, "uiCbbSN").Items.Cast<object>().Select(Ui.Find<UIComboBox>(form, "uiCbbSN").GetItemText).ToArray()));
+            UIComboBox cbbSN = Ui.Find<UIComboBox>(form, "uiCbbSN");
+            Assert.Equal(new[] { "BAT01", "INV01" }, Ui.Run(() => cbbSN.Items.Cast<object>().Select(cbbSN.GetItemText).ToArray()));
             Assert.Equal(45, Items(form, "uiCbbChart1").Length);
 
             ClickShow(form);
