@@ -1,13 +1,13 @@
 -- The program's SQLite database, created from this file when it is missing. FHisData reads
 -- columns by position: 2 is DeviceType, 3 is RecordTime (text yyyy-MM-dd HH:mm:ss), and from 5 on
 -- the order of its measurement lists.
-create table tb_SNManage (
+create table if not exists tb_SNManage (
     ID integer primary key autoincrement,
     SN text not null unique,
     DeviceType integer not null
 );
 
-create table tb_RealTimeDataBMS (
+create table if not exists tb_RealTimeDataBMS (
     ID integer primary key autoincrement,
     SN text not null,
     DeviceType integer,
@@ -60,7 +60,7 @@ create table tb_RealTimeDataBMS (
     CellTemp16 integer
 );
 
-create table tb_RealTimeDataInverter (
+create table if not exists tb_RealTimeDataInverter (
     ID integer primary key autoincrement,
     SN text not null,
     DeviceType text,
