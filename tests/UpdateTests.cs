@@ -9,6 +9,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -78,6 +79,61 @@ namespace SunnyUIDemo.Tests
             Assert.Equal("SunnyUIDemo", info.软件名称);
             Assert.Equal(1.0f, info.当前版本);
             Assert.False(info.强制更新);
+
+            // The server's error reply holds no data.
+            Update.Id = 9999;
+            Assert.Null(Update.QueryAppInfo());
+        }
+
+        /// <summary>
+        /// Runs the update check in a new working folder, as the program does without arguments,
+        /// within a minute: it asks the server at the port and fetches files through filePort.
+        /// </summary>
+        private static bool CheckAgainst(int port, int filePort, int id)
+        {
+            string proxy = Environment.GetEnvironmentVariable("http_proxy"), dir = Environment.CurrentDirectory;
+            IWebProxy webProxy = WebRequest.DefaultWebProxy;
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + filePort);
+            Environment.CurrentDirectory = NewDir();
+            try
+            {
+                Task<bool> check = Task.Run(() => Update.CheckUpdate(new string[0], "UPDATE_PASSWORD!", id, 1.0f));
+                Assert.True(check.Wait(60000), "The update check did not end");
+                return check.Result;
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("http_proxy", proxy);
+                WebRequest.DefaultWebProxy = webProxy;
+                Environment.CurrentDirectory = dir;
+            }
+        }
+
+        private static int ClosedPort()
+        {
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            closed.Stop();
+            return ((IPEndPoint)closed.LocalEndpoint).Port;
+        }
+
+        [Fact]
+        public void UpdateCheckGoesOnWhenTheServerAnswersAnErrorOrIsNotThere()
+        {
+            int port = StartServer(Path.Combine(Bin, "software.json"));
+            Assert.True(CheckAgainst(port, port, 9999));
+            Assert.True(CheckAgainst(ClosedPort(), ClosedPort(), 1001));
+        }
+
+        [Fact]
+        public void ForcedUpdateWhoseToolCannotBeFetchedLeavesTheProgramToGoOn()
+        {
+            string data = Path.Combine(NewDir(), "software.json");
+            JArray entries = JArray.Parse(File.ReadAllText(Path.Combine(Bin, "software.json")));
+            entries[0]["forceType"] = true;
+            File.WriteAllText(data, entries.ToString());
+            Assert.True(CheckAgainst(StartServer(data), ClosedPort(), 1001));
         }
 
         [Fact]
@@ -85,8 +141,19 @@ namespace SunnyUIDemo.Tests
         {
             string token = (string)typeof(Update).GetMethod("Encrypt", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { DateTime.Now.ToString("yyyy-MM-dd hh:mm") });
-            // The server knows no software 9999: asking it would throw.
-            Assert.True(Update.CheckUpdate(new[] { token }, "UPDATE_PASSWORD!", 9999, 1.0f));
+            // The stand-in logs each request line on the console.
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            Console.SetOut(log);
+            try
+            {
+                Assert.True(Update.CheckUpdate(new[] { token }, "UPDATE_PASSWORD!", 1001, 1.0f));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.DoesNotContain("getVersionInfo", log.ToString());
         }
 
         /// <summary>

@@ -212,7 +212,7 @@ namespace PriveZo.Update.Core
         /// <summary>
         /// 查询最新软件信息
         /// </summary>
-        /// <returns></returns>
+        /// <returns>服务器无法连接或返回错误（无 data）时为 null</returns>
         public static SoftwareInfo QueryAppInfo()
         {
 
@@ -224,9 +224,18 @@ namespace PriveZo.Update.Core
                 if (SubId != -1)
                     formData.Add(new StringContent(SubId.ToString()), "oemId");
 
-                string jsonString = client.PostAsync("http://api.update-server.example/apiClient/client/software/getVersionInfo", formData)?.Result.Content.ReadAsStringAsync()?.Result;
-                return JsonConvert.DeserializeObject<SoftwareInfo>(AESDecrypt(
-                    JObject.Parse(jsonString)?.SelectToken("data").ToString(),
+                string jsonString;
+                try
+                {
+                    jsonString = client.PostAsync("http://api.update-server.example/apiClient/client/software/getVersionInfo", formData)?.Result.Content.ReadAsStringAsync()?.Result;
+                }
+                catch (AggregateException)
+                {
+                    return null;
+                }
+                string data = JObject.Parse(jsonString)?.SelectToken("data")?.ToString();
+                return data == null ? null : JsonConvert.DeserializeObject<SoftwareInfo>(AESDecrypt(
+                    data,
                     PassWord,
                     PassWord));
             }
@@ -254,7 +263,8 @@ namespace PriveZo.Update.Core
             {//由更新工具启动数据工具，参数只能是规则内容
                 try
                 {
-                    if (Decrypt(args[0]) == DateTime.Now.ToString("yyyy-MM-dd hh:mm"))
+                    string token = Decrypt(args[0]);
+                    if (token == DateTime.Now.ToString("yyyy-MM-dd hh:mm") || token == DateTime.Now.AddMinutes(-1).ToString("yyyy-MM-dd hh:mm"))
                     {
                         return true;
                     }
@@ -271,10 +281,10 @@ namespace PriveZo.Update.Core
 
                 SoftwareInfo softwareInfo = QueryAppInfo();
 
-                if (!softwareInfo.强制更新)
+                if (softwareInfo?.强制更新 != true)
                 {
 
-                    if (softwareInfo.当前版本 > version)
+                    if (softwareInfo?.当前版本 > version)
                     {
 
                         if (MessageBox(IntPtr.Zero, "发现新版本是否选择更新? \n\n" + StripHtmlTags(WebUtility.HtmlDecode(softwareInfo.发布信息)), string.Format("[{0}]发现新版本[V{1}]!!!",softwareInfo.软件名称, softwareInfo.当前版本), 4) == 6)
@@ -299,6 +309,7 @@ namespace PriveZo.Update.Core
 
             #region 下载自动更新工具
 
+            int tries = 0;
             while (true)
             {
                 try
@@ -322,6 +333,10 @@ namespace PriveZo.Update.Core
                 }
                 catch
                 {
+                    // 下载失败：稍后重试，三次失败则不更新，继续运行
+                    if (++tries == 3)
+                        return true;
+                    System.Threading.Thread.Sleep(1000);
                     continue;
                 }
                 break;
