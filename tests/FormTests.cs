@@ -67,11 +67,11 @@ namespace SunnyUIDemo.Tests
             });
         }
 
-        private static void ClickShow(FHisData form)
+        private static void ClickShow(FHisData form, int clicks = 1)
         {
             BackgroundWorker worker = (BackgroundWorker)typeof(FHisData).GetField("bgWorkerQuery", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             Ui.WaitFor(() => !Ui.Run(() => worker.IsBusy), "the previous query");
-            Ui.Run(() => Ui.Find<UIButton>(form, "btnStart").PerformClick());
+            Ui.Run(() => { for (int i = 0; i < clicks; i++) Ui.Find<UIButton>(form, "btnStart").PerformClick(); });
         }
 
         private static string[] Items(FHisData form, string combo) => Ui.Run(() => Ui.Find<UIComboBox>(form, combo).Items.Cast<string>().ToArray());
@@ -85,7 +85,8 @@ namespace SunnyUIDemo.Tests
             Assert.Equal(new[] { "BAT01", "INV01" }, Ui.Run(() => cbbSN.Items.Cast<object>().Select(cbbSN.GetItemText).ToArray()));
             Assert.Equal(45, Items(form, "uiCbbChart1").Length);
 
-            ClickShow(form);
+            // The second click comes while the first query still runs.
+            ClickShow(form, 2);
             UILineChart first = Ui.Find<UILineChart>(form, "uiLineChartFirst"), second = Ui.Find<UILineChart>(form, "uiLineChartSecond");
             Ui.WaitFor(() => Ui.Run(() => first.Option.Title != null && second.Option.Title != null), "both charts");
             Ui.Run(() =>

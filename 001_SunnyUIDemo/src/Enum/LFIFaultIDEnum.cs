@@ -35,16 +35,9 @@ namespace Sunny.UI.Demo.Enum
         cBatOpenFault = 0x1B,///< 电池温度未接
         cCurrSensorFail = 0x1C,///< 电流采样故障
         cInvNegPower = 0x1E,///< 逆变负功率故障
-        /// <summary>
-        /// 0x17 is shared with cInvDCVoltOver, so a received 0x17 maps to both names and converting
-        /// it to a string yields only one.
-        /// </summary>
-        cBusUnder = 0x17,///< BUS电压过低
+        cBusUnder = 0x1A,///< BUS电压过低
         cSelfTestFail = 0x19,///< 自检故障
-        /// <summary>
-        /// 0x1E is shared with cInvNegPower, with the same ambiguity on lookup.
-        /// </summary>
-        cBootFault = 0x1E,///< 软件启动故障
+        cBootFault = 0x1D,///< 软件启动故障
         /// <summary>
         /// The 0x51 to 0x59 block is kept separate from the lower codes.
         /// </summary>

@@ -236,8 +236,9 @@ namespace Sunny.UI.Demo.Forms.Test
         /// </summary>
         private void btnStart_Click(object sender, EventArgs e)
         {
-            // RunWorkerAsync throws if the previous query is still running on this worker.
-            bgWorkerQuery.RunWorkerAsync();
+            // A click while the previous query still runs is ignored.
+            if (!bgWorkerQuery.IsBusy)
+                bgWorkerQuery.RunWorkerAsync();
         }
 
         /// <summary>
@@ -286,7 +287,7 @@ namespace Sunny.UI.Demo.Forms.Test
             }
             catch (Exception ex)
             {
-                UIMessageDialog.ShowErrorDialog(this, ex.Message, UIStyle.Red);
+                Invoke(new MethodInvoker(() => UIMessageDialog.ShowErrorDialog(this, ex.Message, UIStyle.Red)));
             }
         }
 
@@ -327,7 +328,7 @@ namespace Sunny.UI.Demo.Forms.Test
             }
             catch (Exception ex)
             {
-                UIMessageDialog.ShowErrorDialog(this, ex.Message, UIStyle.Red);
+                Invoke(new MethodInvoker(() => UIMessageDialog.ShowErrorDialog(this, ex.Message, UIStyle.Red)));
             }
         }
 
@@ -342,15 +343,22 @@ namespace Sunny.UI.Demo.Forms.Test
         {
             try
             {
-                string strSN = uiCbbSN.Text.Trim();
-                DateTime dtStart = uiDatetimeStart.Value;
-                DateTime dtEnd = uiDatetimeEnd.Value;
-                int iChartOneIndex = uiCbbChart1.SelectedIndex;
-                int iChartTwoIndex = uiCbbChart2.SelectedIndex;
-                // The selected text becomes the Y axis name, while the subtitle comes from the
-                // column name.
-                string strChartOne = uiCbbChart1.SelectedText;
-                string strChartTwo = uiCbbChart2.SelectedText;
+                // The controls belong to the UI thread, so they are read there.
+                string strSN = "", strChartOne = "", strChartTwo = "";
+                DateTime dtStart = DateTime.Now, dtEnd = DateTime.Now;
+                int iChartOneIndex = 0, iChartTwoIndex = 0;
+                Invoke(new MethodInvoker(() =>
+                {
+                    strSN = uiCbbSN.Text.Trim();
+                    dtStart = uiDatetimeStart.Value;
+                    dtEnd = uiDatetimeEnd.Value;
+                    iChartOneIndex = uiCbbChart1.SelectedIndex;
+                    iChartTwoIndex = uiCbbChart2.SelectedIndex;
+                    // The selected text becomes the Y axis name, while the subtitle comes from the
+                    // column name.
+                    strChartOne = uiCbbChart1.SelectedText;
+                    strChartTwo = uiCbbChart2.SelectedText;
+                }));
 
                 string reMsg = "";
                 DataSet ds = QueryHisData(strSN, dtStart, dtEnd, out reMsg);
@@ -358,7 +366,7 @@ namespace Sunny.UI.Demo.Forms.Test
                 // A non-empty message means the DataSet is null, so charting must stop here.
                 if (reMsg != "")
                 {
-                    UIMessageTip.ShowWarning(reMsg, 2000, true, Common.CenterScreenPoint);
+                    Invoke(new MethodInvoker(() => UIMessageTip.ShowWarning(reMsg, 2000, true, Common.CenterScreenPoint)));
                     return;
                 }
 
@@ -369,7 +377,7 @@ namespace Sunny.UI.Demo.Forms.Test
             }
             catch (Exception ex)
             {
-                UIMessageDialog.ShowErrorDialog(this, ex.Message, UIStyle.Red);
+                Invoke(new MethodInvoker(() => UIMessageDialog.ShowErrorDialog(this, ex.Message, UIStyle.Red)));
             }
         }
 
