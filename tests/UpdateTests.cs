@@ -129,11 +129,7 @@ namespace SunnyUIDemo.Tests
         [Fact]
         public void ForcedUpdateWhoseToolCannotBeFetchedLeavesTheProgramToGoOn()
         {
-            string data = Path.Combine(NewDir(), "software.json");
-            JArray entries = JArray.Parse(File.ReadAllText(Path.Combine(Bin, "software.json")));
-            entries[0]["forceType"] = true;
-            File.WriteAllText(data, entries.ToString());
-            Assert.True(CheckAgainst(StartServer(data), ClosedPort(), 1001));
+            Assert.True(CheckAgainst(StartServer(NewerVersionData(NewDir(), true)), ClosedPort(), 1001));
         }
 
         [Fact]
@@ -162,15 +158,12 @@ namespace SunnyUIDemo.Tests
         /// </summary>
         private static int RunProgram(string dir, bool forced, string answer, out string output, string args = "")
         {
-            JArray entries = JArray.Parse(File.ReadAllText(Path.Combine(Bin, "software.json")));
-            entries[0]["thisVersion"] = 2.0;
-            entries[0]["forceType"] = forced;
-            File.WriteAllText(Path.Combine(dir, "software.json"), entries.ToString());
+            string data = NewerVersionData(dir, forced);
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, "SunnyUIDemo.exe") + "\" " + args)
             {
                 WorkingDirectory = dir, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true,
             };
-            start.EnvironmentVariables["http_proxy"] = "http://127.0.0.1:" + StartServer(Path.Combine(dir, "software.json"));
+            start.EnvironmentVariables["http_proxy"] = "http://127.0.0.1:" + StartServer(data);
             using (Process process = Process.Start(start))
             {
                 process.StandardInput.WriteLine(answer);
@@ -183,6 +176,19 @@ namespace SunnyUIDemo.Tests
                 output = read.Wait(10000) ? read.Result : "";
                 return process.ExitCode;
             }
+        }
+
+        /// <summary>
+        /// A data file in the folder whose entry is at version 2.0, forced or not.
+        /// </summary>
+        private static string NewerVersionData(string dir, bool forced)
+        {
+            JArray entries = JArray.Parse(File.ReadAllText(Path.Combine(Bin, "software.json")));
+            entries[0]["thisVersion"] = 2.0;
+            entries[0]["forceType"] = forced;
+            string data = Path.Combine(dir, "software.json");
+            File.WriteAllText(data, entries.ToString());
+            return data;
         }
 
         private static string NewDir() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
