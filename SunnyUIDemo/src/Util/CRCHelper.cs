@@ -76,7 +76,7 @@ namespace Sunny.UI.Demo.Util
             // Frames shorter than two bytes never match; the stored CRC is compared low byte
             // first.
             var crc = bits.Skip(bits.Length - 2).ToArray();
-            var testCrc = BitConverter.GetBytes(CRC16_MODBUS(bits.Take(bits.Length - 2).ToArray())).ToArray();
+            var testCrc = BitConverter.GetBytes(CRC16_MODBUS(bits.Take(bits.Length - 2).ToArray()));
             Array.Reverse(testCrc);
             return crc.SequenceEqual(testCrc);
         }
@@ -110,22 +110,21 @@ namespace Sunny.UI.Demo.Util
                 crc <<= 4;
                 crc ^= crc_ta[da ^ (data[i] & 0x0F)];
             }
-            byte uCRCHi = (byte)(crc & 0xff);
-            byte uCRCLo = (byte)(crc >> 8);
+            byte uCRCLo = (byte)(crc & 0xff);
+            byte uCRCHi = (byte)(crc >> 8);
             // Bytes equal to 0x28, 0x0D or 0x0A are raised by one so the checksum never contains
-            // them; 0x0D is the terminator ReArrByteOrderOHFI appends. uCRCHi holds the low byte,
-            // uCRCLo the high.
-            if (uCRCHi == 0x28 || uCRCHi == 0x0d || uCRCHi == 0x0a)
-            {
-                uCRCHi++;
-            }
+            // them; 0x0D is the terminator ReArrByteOrderOHFI appends.
             if (uCRCLo == 0x28 || uCRCLo == 0x0d || uCRCLo == 0x0a)
             {
                 uCRCLo++;
             }
+            if (uCRCHi == 0x28 || uCRCHi == 0x0d || uCRCHi == 0x0a)
+            {
+                uCRCHi++;
+            }
 
-            crc = (ushort)(uCRCLo << 8);
-            crc += uCRCHi;
+            crc = (ushort)(uCRCHi << 8);
+            crc += uCRCLo;
 
             return crc;
         }
