@@ -6,9 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using static Sunny.UI.Demo.Util.Common;
-
-
 
 namespace Sunny.UI.Demo.Util
 {
@@ -145,9 +142,9 @@ namespace Sunny.UI.Demo.Util
             if (iSNLen == 0)
             {
                 //反转
-                int strReversedSn = Convert.ToInt32(strWholeSN.Substring(2, 2));
+                int iLenDigits = Convert.ToInt32(strWholeSN.Substring(2, 2));
 
-                if (strReversedSn < 10)
+                if (iLenDigits < 10)
                     return strWholeSN.Substring(0, strWholeSN.Length - 3);
                 else
                     return strWholeSN.Substring(0, strWholeSN.Length - 6);
@@ -171,11 +168,11 @@ namespace Sunny.UI.Demo.Util
             // adds "110" and the output length varies.
             for (int i = 0; i < byteSN.Length - 2; i++)
             {
-                string hex = Convert.ToString(byteSN[i], 2).PadLeft(8, '0');
-                for (int j = 0; j < hex.Length / 4; j++)
+                string bin = Convert.ToString(byteSN[i], 2).PadLeft(8, '0');
+                for (int j = 0; j < bin.Length / 4; j++)
                 {
-                    string hex_str = new string(hex.Skip(j * 4).Take(4).ToArray());
-                    strWholeSN += Convert.ToInt32(hex_str, 2);
+                    string nibble = new string(bin.Skip(j * 4).Take(4).ToArray());
+                    strWholeSN += Convert.ToInt32(nibble, 2);
                 }
             }
 
@@ -194,11 +191,9 @@ namespace Sunny.UI.Demo.Util
             byte[] tempByteS = System.BitConverter.GetBytes(CRCHelper.cal_crc_half(byteOrder));
 
             //重组为最终需要发送的命令
-            byte[] byteFinall = byteOrder.Concat(tempByteS.Reverse()).Concat(CRByte).ToArray();
-
             // Frame: the ASCII command, the OHFI CRC high byte then low byte, then 0x0D; "QID"
             // yields six bytes.
-            return byteFinall;
+            return byteOrder.Concat(tempByteS.Reverse()).Concat(CRByte).ToArray();
         }
 
         /// <summary>
@@ -255,9 +250,7 @@ namespace Sunny.UI.Demo.Util
         /// </summary>
         public static string ReLogMsg(string title, string method, string content)
         {
-            string strRe = string.Format("【{0}】【{1}】——>{2}", title, method, content);
-
-            return strRe;
+            return string.Format("【{0}】【{1}】——>{2}", title, method, content);
         }
 
         /// <summary>
