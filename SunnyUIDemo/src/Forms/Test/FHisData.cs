@@ -256,11 +256,11 @@ namespace Sunny.UI.Demo.Forms.Test
                     // The chart dropdown index maps to a table column by adding 5, so index 0
                     // reads column 5. The dropdown list order must match the table's column order
                     // from column 5 onward.
-                    string strWarming = ds.Tables[0].Columns[selectedIndex + 5].ColumnName.ToString();
+                    string strColumnName = ds.Tables[0].Columns[selectedIndex + 5].ColumnName;
                     option.ToolTip.Visible = true;
                     option.Title = new UITitle();
                     option.Title.Text = "Chart 1";
-                    option.Title.SubText = strWarming;
+                    option.Title.SubText = strColumnName;
                     option.XAxisType = UIAxisType.DateTime;
                     UILineSeries series = option.AddSeries(new UILineSeries(strSN, Color.FromArgb(255, 103, 31)));
 
@@ -301,11 +301,11 @@ namespace Sunny.UI.Demo.Forms.Test
                 Invoke(new MethodInvoker(() =>
                 {
                     UILineOption option = new UILineOption();
-                    string strWarming2 = ds.Tables[0].Columns[selectedIndex + 5].ColumnName.ToString();
+                    string strColumnName = ds.Tables[0].Columns[selectedIndex + 5].ColumnName;
                     option.ToolTip.Visible = true;
                     option.Title = new UITitle();
                     option.Title.Text = "Chart 2";
-                    option.Title.SubText = strWarming2;
+                    option.Title.SubText = strColumnName;
                     option.XAxisType = UIAxisType.DateTime;
                     UILineSeries series = option.AddSeries(new UILineSeries(strSN, Color.YellowGreen));
 
@@ -451,10 +451,6 @@ namespace Sunny.UI.Demo.Forms.Test
                 string strSN = uiCbbSN.Text.Trim();
                 DateTime dtStart = uiDatetimeStart.Value;
                 DateTime dtEnd = uiDatetimeEnd.Value;
-                int iChartOneIndex = uiCbbChart1.SelectedIndex;
-                int iChartTwoIndex = uiCbbChart2.SelectedIndex;
-                string strChartOne = uiCbbChart1.SelectedText;
-                string strChartTwo = uiCbbChart2.SelectedText;
 
                 string reMsg = "";
                 DataSet ds = QueryHisData(strSN, dtStart, dtEnd, out reMsg);
