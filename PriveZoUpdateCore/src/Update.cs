@@ -352,7 +352,7 @@ namespace PriveZo.Update.Core
                 id = Id,
                 subId = SubId
             }));
-            System.Diagnostics.Process.Start("update.exe", (jsonString + " " + Convert.ToInt32(1)));
+            System.Diagnostics.Process.Start("update.exe", jsonString + " 1");
 
             #endregion
 
