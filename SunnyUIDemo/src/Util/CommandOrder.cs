@@ -31,7 +31,7 @@ namespace Sunny.UI.Demo.Util
         /// <summary>
         /// 命令-信息类数据
         /// </summary>
-        public static readonly ushort[] CommandInformationData_ = { 0xF800, 0x10, 1 };
+        public static readonly ushort[] CommandInformationData = { 0xF800, 0x10, 1 };
 
         /// <summary>
         /// 命令-实时数据（第1部分）
@@ -237,7 +237,7 @@ namespace Sunny.UI.Demo.Util
         /// <summary>
         /// 信息类数据-命令列表
         /// </summary>
-        public static List<ushort[]> ListInformationData = new List<ushort[]> { CommandInformationData_ };
+        public static List<ushort[]> ListInformationData = new List<ushort[]> { CommandInformationData };
 
         /// <summary>
         /// BMS-实时数据-命令列表
@@ -252,7 +252,7 @@ namespace Sunny.UI.Demo.Util
         /// <summary>
         /// BMS-信息类数据和EEPROM数据-命令列表
         /// </summary>
-        public static List<ushort[]> ListInfoAndEEPROMCommand_BMS = new List<ushort[]> { CommandInformationData_, CommandEEPROMDataFirst_BMS, CommandEEPROMDataSecond_BMS, CommandEEPROMDataThird_BMS };
+        public static List<ushort[]> ListInfoAndEEPROMCommand_BMS = new List<ushort[]> { CommandInformationData, CommandEEPROMDataFirst_BMS, CommandEEPROMDataSecond_BMS, CommandEEPROMDataThird_BMS };
 
         /// <summary>
         /// LFI-实时数据-命令列表
@@ -267,7 +267,7 @@ namespace Sunny.UI.Demo.Util
         /// <summary>
         /// LFI-信息类数据和EEPROM数据-命令列表
         /// </summary>
-        public static List<ushort[]> ListInfoAndEEPROMCommand_LFI = new List<ushort[]> { CommandInformationData_, CommandEEPROMDataFirst_LFI, CommandEEPROMDataSecond_LFI, CommandEEPROMDataThird_LFI };
+        public static List<ushort[]> ListInfoAndEEPROMCommand_LFI = new List<ushort[]> { CommandInformationData, CommandEEPROMDataFirst_LFI, CommandEEPROMDataSecond_LFI, CommandEEPROMDataThird_LFI };
 
         /// <summary>
         /// MPPT-实时数据-命令列表
@@ -277,12 +277,12 @@ namespace Sunny.UI.Demo.Util
         /// <summary>
         /// MPPT-信息类数据和EEPROM数据-命令列表
         /// </summary>
-        public static List<ushort[]> ListInfoAndEEPROMCommand_MPPT = new List<ushort[]> { CommandInformationData_, CommandEEPROMDataFirst_MPPT };
+        public static List<ushort[]> ListInfoAndEEPROMCommand_MPPT = new List<ushort[]> { CommandInformationData, CommandEEPROMDataFirst_MPPT };
 
         /// <summary>
         /// BMSAttachLCD-信息类数据和EEPROM数据-命令列表
         /// </summary>
-        public static List<ushort[]> ListInfoAndEEPROMCommand_BMSAttachLCD = new List<ushort[]> { CommandInformationData_, CommandEEPROMDataFirst_BMSAttachLCD, CommandEEPROMDataSecond_BMSAttachLCD };
+        public static List<ushort[]> ListInfoAndEEPROMCommand_BMSAttachLCD = new List<ushort[]> { CommandInformationData, CommandEEPROMDataFirst_BMSAttachLCD, CommandEEPROMDataSecond_BMSAttachLCD };
 
         /// <summary>
         /// OHFI-查询命令列表
